@@ -496,7 +496,7 @@ namespace JP.CO.Asterisk.Asreader.Utility {
 				get { return _members.ManagedPeerType; }
 			}
 
-			public override sbyte Byte {
+			public override unsafe sbyte Byte {
 				// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.asterisk.asreader.utility']/class[@name='AsReaderError.ErrorCode']/method[@name='getByte' and count(parameter)=0]"
 				[global::Android.Runtime.Register ("getByte", "()B", "GetGetByteHandler")]
 				get {

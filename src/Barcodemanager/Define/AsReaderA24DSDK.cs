@@ -538,7 +538,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define
 			/// This override calls the Java getCommand virtually, so the result comes from the body
 			/// of the actual enum constant and not from a base implementation.
 			/// </summary>
-			public override sbyte Command {
+			public override unsafe sbyte Command {
 				[Register ("getCommand", "()B", "GetGetCommandHandler")]
 				get {
 					const string __id = "getCommand.()B";
@@ -710,7 +710,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define
 			/// </summary>
 			public MemoryTypeInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
 
-			public override sbyte Command {
+			public override unsafe sbyte Command {
 				[Register ("getCommand", "()B", "GetGetCommandHandler")]
 				get {
 					const string __id = "getCommand.()B";

@@ -131,10 +131,10 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define {
 		static IntPtr n_GetSymbologyInfoArray (IntPtr jnienv, IntPtr native__this)
 		{
 			global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult? __this = global::Java.Lang.Object.GetObject<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>? __ret = __this.SymbologyInfoArray;
+			global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>? __ret = __this.SymbologyInfoArray;
 			// The managed list becomes a new local reference returned to Java. JNI frees it when
 			// this call returns.
-			return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>.ToLocalJniHandle (__ret);
+			return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
 
@@ -152,12 +152,12 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define {
 			global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult? __this = global::Java.Lang.Object.GetObject<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The ArrayList reference belongs to the Java caller, hence DoNotTransfer. The wrapper
 			// takes its own reference to it.
-			global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>? array = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>.FromJniHandle (native_array, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>? array = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.FromJniHandle (native_array, JniHandleOwnership.DoNotTransfer)!;
 			__this.SymbologyInfoArray = array;
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>? SymbologyInfoArray {
+		public virtual unsafe global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>? SymbologyInfoArray {
 			// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.asterisk.asreader.barcodemanager.define']/class[@name='BarcodeResult']/method[@name='getSymbologyInfoArray' and count(parameter)=0]"
 			[Register ("getSymbologyInfoArray", "()Ljava/util/ArrayList;", "GetGetSymbologyInfoArrayHandler")]
 			get {
@@ -166,7 +166,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define {
 					var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The returned IList wraps the Java list, so each element read goes through
 					// JNI rather than a managed snapshot.
-					return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.FromJniHandle (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -176,7 +176,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define {
 				const string __id = "setSymbologyInfoArray.(Ljava/util/ArrayList;)V";
 				// This reference is created before the try block and freed in finally, once
 				// setSymbologyInfoArray has returned.
-				var native_value = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>.ToLocalJniHandle (value);
+				var native_value = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.ToLocalJniHandle (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_value);
@@ -402,7 +402,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='jp.co.asterisk.asreader.barcodemanager.define']/class[@name='BarcodeResult']/constructor[@name='BarcodeResult' and count(parameter)=4 and parameter[1][@type='jp.co.asterisk.asreader.barcodemanager.define.BarcodeResult.Status'] and parameter[2][@type='jp.co.asterisk.asreader.barcodemanager.define.BarcodeResult.Result'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.util.ArrayList']]"
 		[Register (".ctor", "(Ljp/co/asterisk/asreader/barcodemanager/define/BarcodeResult$Status;Ljp/co/asterisk/asreader/barcodemanager/define/BarcodeResult$Result;Ljava/lang/String;Ljava/util/ArrayList;)V", "")]
-		public unsafe BarcodeResult (global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult.Status? status, global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult.Result? result, string? message, global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>? array) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe BarcodeResult (global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult.Status? status, global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.BarcodeResult.Result? result, string? message, global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>? array) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The same rule applies as in the parameterless constructor. If a handle is already
 			// bound, no new Java object is created and the arguments are not converted.
@@ -412,7 +412,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Define {
 			// The message and list become JNI references for the call, and both are freed in
 			// finally.
 			var native_message = JNIEnv.NewString (message);
-			var native_array = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Define.SymbologyInfoModel>.ToLocalJniHandle (array);
+			var native_array = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.ToLocalJniHandle (array);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [4];
 				__args [0] = new JniArgumentValue (status);

@@ -61,7 +61,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Parse {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.asterisk.asreader.barcodemanager.parse']/class[@name='BarcodePacketParser']/method[@name='getSymbologyInfoArray' and count(parameter)=0]"
 		[Register ("getSymbologyInfoArray", "()Ljava/util/ArrayList;", "GetGetSymbologyInfoArrayHandler")]
-		public virtual unsafe global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.SymbologyInfoModel> SymbologyInfoArray {
+		public virtual unsafe global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel> SymbologyInfoArray {
 			get {
 				// The id is "javaName.signature" and must match the Java method's JNI signature
 				// exactly.
@@ -73,7 +73,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Parse {
 					JniObjectReference __result = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 					// The returned ArrayList reference is owned by the JavaList wrapper from here
 					// on.
-					return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.SymbologyInfoModel>.FromJniHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
+					return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.FromJniHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}
@@ -83,7 +83,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Parse {
 				// ToLocalJniHandle returns a local reference that this setter owns. It is deleted
 				// in the finally block; without that, repeated sets would fill the JNI local
 				// reference table.
-				IntPtr native_arrayList = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.SymbologyInfoModel>.ToLocalJniHandle (value);
+				IntPtr native_arrayList = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.ToLocalJniHandle (value);
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_arrayList);
@@ -122,7 +122,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Parse {
 		static IntPtr n_GetSymbologyInfoArray (IntPtr jnienv, IntPtr native__this)
 		{
 			global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.BarcodePacketParser __this = global::Java.Lang.Object.GetObject<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.BarcodePacketParser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.SymbologyInfoModel>.ToLocalJniHandle (__this.SymbologyInfoArray);
+			return global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.ToLocalJniHandle (__this.SymbologyInfoArray);
 		}
 
 		static Delegate cb_setSymbologyInfoArray_Ljava_util_ArrayList_;
@@ -139,7 +139,7 @@ namespace JP.CO.Asterisk.Asreader.Barcodemanager.Parse {
 			global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.BarcodePacketParser __this = global::Java.Lang.Object.GetObject<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.BarcodePacketParser> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The list argument stays owned by the Java caller. The "!" only silences the nullable
 			// warning, so a Java null reaches the setter as null.
-			global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.SymbologyInfoModel>? arrayList = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.Parse.SymbologyInfoModel>.FromJniHandle (native_arrayList, JniHandleOwnership.DoNotTransfer)!;
+			global::System.Collections.Generic.IList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>? arrayList = global::Android.Runtime.JavaList<global::JP.CO.Asterisk.Asreader.Barcodemanager.SymbologyInfoModel>.FromJniHandle (native_arrayList, JniHandleOwnership.DoNotTransfer)!;
 			__this.SymbologyInfoArray = arrayList;
 		}
 

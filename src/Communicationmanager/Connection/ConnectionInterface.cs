@@ -5,20 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace JP.CO.Asterisk.Asreader.Communicationmanager.Connection {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='jp.co.asterisk.asreader.communicationmanager.connection']/interface[@name='ConnectionCallback']"
-	[Register ("jp/co/asterisk/asreader/communicationmanager/connection/ConnectionCallback", "", "JP.CO.Asterisk.Asreader.Communicationmanager.Connection.IConnectionCallbackInvoker")]
-	public interface IConnectionCallback : IJavaObject, IJavaPeerable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.asterisk.asreader.communicationmanager.connection']/interface[@name='ConnectionCallback']/method[@name='onReceivedBleConnection' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("onReceivedBleConnection", "(Z)V", "GetOnReceivedBleConnection_ZHandler:JP.CO.Asterisk.Asreader.Communicationmanager.Connection.IConnectionCallbackInvoker, ASReaderA24DSDK")]
-		void OnReceivedBleConnection (bool p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='jp.co.asterisk.asreader.communicationmanager.connection']/interface[@name='ConnectionCallback']/method[@name='onReceivedData' and count(parameter)=1 and parameter[1][@type='byte[]']]"
-		[Register ("onReceivedData", "([B)V", "GetOnReceivedData_arrayBHandler:JP.CO.Asterisk.Asreader.Communicationmanager.Connection.IConnectionCallbackInvoker, ASReaderA24DSDK")]
-		void OnReceivedData (byte[] p0);
-
-	}
-
 	/// <summary>
 	/// Wraps a Java object that implements ConnectionCallback so managed code can call it through
 	/// IConnectionCallback.

@@ -134,7 +134,7 @@ namespace JP.CO.Asterisk.Asreader.Communicationmanager.Packet {
 		/// <java-name>
 		/// getLength
 		/// </java-name>
-		public virtual int Length {
+		public virtual unsafe int Length {
 			[global::Android.Runtime.Register ("getLength", "()I", "GetGetLengthHandler")]
 			get {
 				const string __id = "getLength.()I";
@@ -315,7 +315,7 @@ namespace JP.CO.Asterisk.Asreader.Communicationmanager.Packet {
 		/// makeCRC
 		/// </java-name>
 		[global::Android.Runtime.Register ("makeCRC", "()V", "GetMakeCRCHandler")]
-		public virtual void MakeCRC ()
+		public virtual unsafe void MakeCRC ()
 		{
 			const string __id = "makeCRC.()V";
 			try {
@@ -689,7 +689,7 @@ namespace JP.CO.Asterisk.Asreader.Communicationmanager.Packet {
 		/// updateLength
 		/// </java-name>
 		[global::Android.Runtime.Register ("updateLength", "()V", "GetUpdateLengthHandler")]
-		public virtual void UpdateLength ()
+		public virtual unsafe void UpdateLength ()
 		{
 			const string __id = "updateLength.()V";
 			try {
