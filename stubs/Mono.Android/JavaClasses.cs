@@ -44,8 +44,10 @@ namespace java.lang
 			return type.GetFields (BindingFlags.Public | BindingFlags.Static).Where (f => type.IsAssignableFrom (f.FieldType));
 		}
 
-		// E.values (), as javac makes it for each enum.
+		// E.values () and E.valueOf (name), as javac makes them for each enum.
 		public static E [] values<E> () where E : Enum => (E []) values (typeof (E));
+
+		public static E valueOf<E> (string name) where E : Enum => (E) valueOf (typeof (E), name);
 
 		internal static System.Array values (Type type)
 		{
