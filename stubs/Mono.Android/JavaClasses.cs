@@ -141,6 +141,22 @@ namespace android.content
 
 namespace android.bluetooth
 {
+	// The host's Bluetooth, on unless a caller turns it off.
+	public sealed class BluetoothAdapter
+	{
+		static readonly BluetoothAdapter adapter = new ();
+
+		bool enabled = true;
+
+		public static BluetoothAdapter getDefaultAdapter () => adapter;
+
+		public bool isEnabled () => enabled;
+
+		public bool enable () => enabled = true;
+
+		public bool disable () => !(enabled = false);
+	}
+
 	public sealed class BluetoothDevice
 	{
 		readonly string name;
