@@ -28,6 +28,12 @@ namespace Device
 		Action? lost;
 		int battery = 80;
 
+		// Device settings: scan beep, vibration, aimer, LED, power-on beep; then sleep and HID.
+		readonly sbyte [] settings = { 1, 1, 1, 1, 1 };
+		int sleepTime = 300;
+		bool sleepBeep = true;
+		bool hidMode;
+
 		public int Battery {
 			get => battery;
 			set {
@@ -35,6 +41,11 @@ namespace Device
 				Send (Packet.MESSAGE, Packet.CMD_BATTERY_STATUS, (sbyte) battery);
 			}
 		}
+
+		// The trigger, pressed on its left or right side and released.
+		public void PressTrigger (bool right = false) => Send (Packet.MESSAGE, Packet.CMD_TRIGGER_EVENT, (sbyte) (right ? 2 : 1));
+
+		public void ReleaseTrigger () => Send (Packet.MESSAGE, Packet.CMD_TRIGGER_EVENT, 0);
 
 		public void TakeAway ()
 		{
@@ -89,8 +100,29 @@ namespace Device
 		sbyte []? Answer (PacketModel request)
 		{
 			var command = request.getCommand ();
+			var payload = request.getPayload ();
 			if (command == Packet.CMD_GET_READER_INFO.getByte ())
 				return Text (ModelName + "\0" + FirmwareVersion + "\0" + HardwareVersion);
+			if (command == Packet.CMD_GET_DEVICE_SETTINGS.getByte ())
+				return (sbyte []) settings.Clone ();
+			if (command == Packet.CMD_SET_DEVICE_SETTINGS.getByte () && payload.Length == settings.Length) {
+				payload.CopyTo (settings, 0);
+				return payload;
+			}
+			if (command == Packet.CMD_GET_MODULE_SLEEP_SETTING.getByte () && payload.Length == 1)
+				return new [] { payload [0], (sbyte) (sleepTime >> 8), (sbyte) sleepTime, (sbyte) (sleepBeep ? 1 : 0) };
+			if (command == Packet.CMD_SET_MODULE_SLEEP_SETTING.getByte () && payload.Length == 4) {
+				if ((payload [0] & 1) != 0)
+					sleepTime = ((byte) payload [1] << 8) | (byte) payload [2];
+				if ((payload [0] & 2) != 0)
+					sleepBeep = payload [3] != 0;
+				return payload;
+			}
+			if (command == Packet.CMD_HID_MODE.getByte () && payload.Length == 2) {
+				if (payload [0] != 0)
+					hidMode = payload [1] != 0;
+				return new [] { payload [0], (sbyte) (hidMode ? 1 : 0) };
+			}
 			return null;
 		}
 
