@@ -2,8 +2,10 @@
 // host's USB and advertising over BLE. It takes request packets in the SDK's wire format and
 // answers from its own state; a test or the example reaches it through Reader.Instance.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using jp.co.asterisk.asreader.barcodemanager.define;
 using jp.co.asterisk.asreader.communicationmanager.packet;
 using jp.co.asterisk.asreader.utility;
 using Packet = jp.co.asterisk.asreader.communicationmanager.packet.AsReaderPacketConst.AsReaderPacket;
@@ -33,6 +35,75 @@ namespace Device
 		int sleepTime = 300;
 		bool sleepBeep = true;
 		bool hidMode;
+
+		// The barcode engine: what is presented to it, whether it is scanning, and its parameters,
+		// each keyed on the bytes that name it in a request (a symbology's enable parameter, or an
+		// SSICommandModel.SSICommand, or one of the engine's own below).
+		public const sbyte DecodeModeParameter = unchecked ((sbyte) 0x8A), SystemBeepParameter = unchecked ((sbyte) 0x8C);
+		readonly List<(Symbology symbology, sbyte [] data)> presented = new ();
+		readonly Dictionary<string, sbyte> parameters = new ();
+		bool scanning;
+		int scansLeft;
+		public string Prefix { get; } = "<";
+		public string Suffix1 { get; } = "\r";
+		public string Suffix2 { get; } = "\n";
+
+		public Reader () => FactoryDefault ();
+
+		void FactoryDefault ()
+		{
+			parameters.Clear ();
+			foreach (var symbology in java.lang.Enum.values<Symbology> ())
+				parameters [Key (symbology.getHEXCommand ())] = 1;
+			parameters [Key (SSICommandModel.SSICommand.CHARACTER.getCommand ())] = SSICommandModel.CodeID.NONE.getCommand ();
+			parameters [Key (SSICommandModel.SSICommand.SCAN_DATA_TRANSMISSION_FORMAT.getCommand ())] = SSICommandModel.TransmissionFormat.DATA_AS_IS.getCommand ();
+			parameters [Key (SSICommandModel.SSICommand.NOTIS_EDITING.getCommand ())] = 0;
+			parameters [Key (DecodeModeParameter)] = 0;
+			parameters [Key (SystemBeepParameter)] = SSICommandModel.SystemBeep.SHORT_HIGH.getCommand ();
+		}
+
+		static string Key (params sbyte [] parameter) => Convert.ToHexString ((byte []) (Array) parameter);
+
+		sbyte Parameter (params sbyte [] parameter) => parameters [Key (parameter)];
+
+		// A barcode held in front of the reader; a running scan reads it at once.
+		public void Present (Symbology symbology, byte [] data)
+		{
+			presented.Add ((symbology, (sbyte []) (Array) data));
+			Scan ();
+		}
+
+		public void Present (Symbology symbology, string text) => Present (symbology, Encoding.UTF8.GetBytes (text));
+
+		void Scan ()
+		{
+			while (scanning && toHost != null && presented.Count > 0) {
+				var (symbology, data) = presented [0];
+				presented.RemoveAt (0);
+				if (Parameter (symbology.getHEXCommand ()) == 0)
+					continue;
+				Send (Packet.MESSAGE_COMBO_BARCODE, Packet.CMD_SCAN_BARCODE_RESPONSE, Decode (symbology, data));
+				scanning = Parameter (DecodeModeParameter) != 0 && --scansLeft > 0;
+			}
+		}
+
+		// Decode data: the code id, prefix, data and suffixes that the engine's parameters ask for,
+		// each behind its length.
+		sbyte [] Decode (Symbology symbology, sbyte [] data)
+		{
+			var codeId = Parameter (SSICommandModel.SSICommand.CHARACTER.getCommand ());
+			var format = Parameter (SSICommandModel.SSICommand.SCAN_DATA_TRANSMISSION_FORMAT.getCommand ());
+			var aim = symbology == Symbology.EAN13_JAN13 ? "]E0" : symbology == Symbology.CODE_128 ? "]C0" : symbology == Symbology.QR_CODE ? "]Q1" : "]X0";
+			var symbol = symbology == Symbology.EAN13_JAN13 ? "d" : symbology == Symbology.CODE_128 ? "j" : symbology == Symbology.QR_CODE ? "Q" : "X";
+			return Field (codeId == SSICommandModel.CodeID.AIM.getCommand () ? aim : codeId == SSICommandModel.CodeID.SYMBOL.getCommand () ? symbol : "")
+				.Concat (Field (format >= 4 ? Prefix : ""))
+				.Append ((sbyte) (data.Length >> 8)).Append ((sbyte) data.Length).Concat (data)
+				.Concat (Field ((format & 1) != 0 ? Suffix1 : ""))
+				.Concat (Field ((format & 2) != 0 ? Suffix2 : ""))
+				.ToArray ();
+		}
+
+		static sbyte [] Field (string text) => Text (text).Prepend ((sbyte) text.Length).ToArray ();
 
 		public int Battery {
 			get => battery;
@@ -81,6 +152,8 @@ namespace Device
 			var payload = Answer (request);
 			if (payload == null)
 				Fail (type, AsReaderError.ErrorCode.NOT_SUPPORTED);
+			else if (new [] { Packet.CMD_SET_BARCODE_SSI_PARAMETER, Packet.CMD_GET_BARCODE_SSI_PARAMETER, Packet.CMD_BARCODE_FACTORY_DEFAULT }.Any (c => c.getByte () == request.getCommand ()))
+				Send (type, Packet.CMD_BARCODE_SSI_RESPONSE.getByte (), payload);
 			else
 				Send (type, request.getCommand (), payload);
 		}
@@ -123,7 +196,43 @@ namespace Device
 					hidMode = payload [1] != 0;
 				return new [] { payload [0], (sbyte) (hidMode ? 1 : 0) };
 			}
-			return null;
+			if (command == Packet.CMD_START_AUTO_SCAN_BARCODE.getByte ()) {
+				scanning = true;
+				scansLeft = payload.Length >= 2 ? ((byte) payload [0] << 8) | (byte) payload [1] : int.MaxValue;
+				Scan ();
+				return Array.Empty<sbyte> ();
+			}
+			if (command == Packet.CMD_STOP_AUTO_SCAN_BARCODE.getByte ()) {
+				scanning = false;
+				return Array.Empty<sbyte> ();
+			}
+			return Engine (command, payload);
+		}
+
+		// The engine's parameter requests: a set carries the memory type and then (parameter,
+		// value) pairs, a get the parameters; a parameter is one byte, or two behind 0xF0 or 0xF1.
+		sbyte []? Engine (sbyte command, sbyte [] payload)
+		{
+			var ok = SSICommandModel.SSIParameter.RESPONSE_ENABLE.getCommand ();
+			var refused = new [] { SSICommandModel.SSIParameter.RESPONSE_DISABLE.getCommand () };
+			if (command == Packet.CMD_BARCODE_FACTORY_DEFAULT.getByte ()) {
+				FactoryDefault ();
+				return new [] { ok };
+			}
+			var set = command == Packet.CMD_SET_BARCODE_SSI_PARAMETER.getByte ();
+			if (!set && command != Packet.CMD_GET_BARCODE_SSI_PARAMETER.getByte ())
+				return null;
+			var answer = new List<sbyte> { ok };
+			for (int i = set ? 1 : 0; i < payload.Length;) {
+				var parameter = payload.Skip (i).Take ((byte) payload [i] is 0xF0 or 0xF1 ? 2 : 1).ToArray ();
+				i += parameter.Length;
+				if (!parameters.ContainsKey (Key (parameter)) || set && i >= payload.Length)
+					return refused;
+				if (set)
+					parameters [Key (parameter)] = payload [i++];
+				answer.AddRange (parameter.Append (Parameter (parameter)));
+			}
+			return answer.ToArray ();
 		}
 
 		static sbyte [] Text (string text) => (sbyte []) (Array) Encoding.UTF8.GetBytes (text);
