@@ -22,13 +22,14 @@ class BarcodeEvents : Java.Lang.Object, IBarcodeManagerCallback
 	public void OnReceivedResponse (BarcodeConst.BarcodeCommandAction type, BarcodeResult result) => Responses.Add ((type, result));
 }
 
-public class BarcodeManagerTests : IDisposable
+// A reader connected over USB, with the test's callbacks on both managers.
+public abstract class ConnectedReader : IDisposable
 {
-	readonly DeviceManager device = DeviceManager.Instance;
-	readonly BarcodeManager barcode = BarcodeManager.Instance;
-	readonly BarcodeEvents events = new ();
+	protected readonly DeviceManager device = DeviceManager.Instance;
+	protected readonly BarcodeManager barcode = BarcodeManager.Instance;
+	internal readonly BarcodeEvents events = new ();
 
-	public BarcodeManagerTests ()
+	protected ConnectedReader ()
 	{
 		device.Initialize (Android.App.Application.Context, ConnectionType.Usb);
 		device.SetCallback (new DeviceManagerEvents ());
@@ -46,8 +47,11 @@ public class BarcodeManagerTests : IDisposable
 		device.Close ();
 	}
 
-	IEnumerable<string> Read () => events.Texts.Select (t => t.text);
+	protected IEnumerable<string> Read () => events.Texts.Select (t => t.text);
+}
 
+public class BarcodeManagerTests : ConnectedReader
+{
 	[Fact]
 	public void ConnectingMakesTheEngineStandBy ()
 	{
