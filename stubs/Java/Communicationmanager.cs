@@ -1,5 +1,6 @@
 // Stand-in for the reader's Java SDK (see README): package
 // jp.co.asterisk.asreader.communicationmanager and its connections, written from the binding's calls.
+using System.Linq;
 using android.bluetooth;
 using android.content;
 using Device;
@@ -8,6 +9,7 @@ using jp.co.asterisk.asreader.communicationmanager.connection;
 using jp.co.asterisk.asreader.communicationmanager.connection.ble;
 using jp.co.asterisk.asreader.communicationmanager.connection.usb;
 using jp.co.asterisk.asreader.communicationmanager.packet;
+using jp.co.asterisk.asreader.utility;
 using Packet = jp.co.asterisk.asreader.communicationmanager.packet.AsReaderPacketConst.AsReaderPacket;
 
 namespace jp.co.asterisk.asreader.communicationmanager
@@ -83,11 +85,16 @@ namespace jp.co.asterisk.asreader.communicationmanager
 
 		public bool sendPacketNotCRC (PacketModel packetModel) => send (packetModel.toByteArrayNotCRC ());
 
-		bool send (sbyte [] data) => connectionType == ConnectionType.USB ? USBManager.getInstance ().sendData (data) : BLEManager.getInstance ().sendData (data);
+		bool send (sbyte [] data)
+		{
+			SDKLog.write (LogLevel.Debug, "send " + string.Join (" ", data.Select (b => ((byte) b).ToString ("X2"))));
+			return connectionType == ConnectionType.USB ? USBManager.getInstance ().sendData (data) : BLEManager.getInstance ().sendData (data);
+		}
 
 		// The barcode engine's packets go to the barcode callback, the rest to the device callback.
 		public void onReceivedData (sbyte [] data)
 		{
+			SDKLog.write (LogLevel.Debug, "received " + string.Join (" ", data.Select (b => ((byte) b).ToString ("X2"))));
 			var packet = PacketParser.getInstance ().parse (data);
 			if (packet == null)
 				return;
@@ -147,6 +154,9 @@ namespace jp.co.asterisk.asreader.communicationmanager.connection.usb
 		public void open () => opened = context != null && Reader.Instance.Connect (true, data => callback?.onReceivedData (data), () => opened = false);
 
 		public bool isOpen () => opened;
+
+		// Whether a reader is attached to the host's USB.
+		public bool isAttached () => Reader.Instance.Attached;
 
 		public void close ()
 		{

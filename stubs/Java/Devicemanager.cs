@@ -8,6 +8,7 @@ using java.lang;
 using java.util;
 using jp.co.asterisk.asreader.communicationmanager;
 using jp.co.asterisk.asreader.communicationmanager.connection;
+using jp.co.asterisk.asreader.communicationmanager.connection.usb;
 using jp.co.asterisk.asreader.communicationmanager.packet;
 using jp.co.asterisk.asreader.utility;
 using Packet = jp.co.asterisk.asreader.communicationmanager.packet.AsReaderPacketConst.AsReaderPacket;
@@ -76,6 +77,8 @@ namespace jp.co.asterisk.asreader.devicemanager
 		DeviceConst.TriggerMode triggerMode = DeviceConst.TriggerMode.MANUAL;
 		ConnectionControlMode connectionControlMode = ConnectionControlMode.USER;
 		string? packageName;
+		bool autoLaunch;
+		Context? context;
 		bool hidMode;
 
 		static CommunicationManager communication => CommunicationManager.getInstance ();
@@ -84,9 +87,26 @@ namespace jp.co.asterisk.asreader.devicemanager
 
 		public void initialize (Context context, ConnectionType selectConnection)
 		{
+			this.context = context;
 			connectionType = selectConnection;
 			communication.initialize (context, selectConnection);
 			communication.setCommunicationDeviceCallback (this);
+			launchApp ();
+			if (connectionControlMode == ConnectionControlMode.SDK && selectConnection == ConnectionType.USB && USBManager.getInstance ().isAttached ())
+				open ();
+		}
+
+		// With auto launch on and a reader attached, the host is asked to launch the app.
+		internal void enableAutoLaunchApp (bool enable)
+		{
+			autoLaunch = enable;
+			launchApp ();
+		}
+
+		void launchApp ()
+		{
+			if (autoLaunch && packageName != null && context != null && USBManager.getInstance ().isAttached ())
+				context.startActivity (packageName);
 		}
 
 		public void setCallback (DeviceManagerCallback callback) => this.callback = callback;

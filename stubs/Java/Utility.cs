@@ -1,6 +1,8 @@
 // Stand-in for the reader's Java SDK (see README): package jp.co.asterisk.asreader.utility,
 // written from the binding's calls.
+using System.IO;
 using System.Linq;
+using android.content;
 using java.lang;
 
 namespace jp.co.asterisk.asreader.utility
@@ -29,6 +31,29 @@ namespace jp.co.asterisk.asreader.utility
 		public int getCode () => code;
 
 		public string getName () => label;
+	}
+
+	// The SDK's log: with logging on, a line for what the SDK sends and receives, at or above
+	// the log level, in a file in the context's files folder.
+	public static class SDKLog
+	{
+		internal static bool enabled;
+		internal static LogLevel level = LogLevel.Information;
+		static string? path;
+
+		internal static void setContext (Context context) => path = Path.Combine (context.getFilesDir (), "AsReaderSDK.log");
+
+		public static void write (LogLevel at, string message)
+		{
+			if (enabled && path != null && at.getCode () >= level.getCode ())
+				File.AppendAllText (path, $"{System.DateTime.Now:O} {at.getName ()} {message}\n");
+		}
+
+		internal static void remove ()
+		{
+			if (path != null)
+				File.Delete (path);
+		}
 	}
 
 	public class AsReaderError

@@ -134,8 +134,20 @@ namespace java.util
 
 namespace android.content
 {
+	// The app's context: its files folder, and the apps it was asked to launch, which the host
+	// records where a caller can see them.
 	public class Context
 	{
+		public static readonly List<string> launchedPackages = new ();
+
+		public string getFilesDir ()
+		{
+			var dir = Path.Combine (Path.GetTempPath (), "AsReaderA24DSDK-files");
+			Directory.CreateDirectory (dir);
+			return dir;
+		}
+
+		public void startActivity (string packageName) => launchedPackages.Add (packageName);
 	}
 }
 
