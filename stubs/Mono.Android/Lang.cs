@@ -80,8 +80,6 @@ namespace Java.Lang
 		protected virtual void Dispose (bool disposing)
 		{
 		}
-
-		public override string ToString () => Vm.Deref (Handle)?.ToString () ?? base.ToString ()!;
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]

@@ -66,6 +66,29 @@ public class DeviceManagerTests : IDisposable
 	}
 
 	[Fact]
+	public void ReaderTakenAwayCannotBeOpenedAndLosingItOverBleDisconnects ()
+	{
+		Reader.Instance.TakeAway ();
+		try {
+			manager.Open ();
+			Assert.False (manager.IsOpen);
+		} finally {
+			Reader.Instance.PutBack ();
+		}
+
+		manager.Initialize (Android.App.Application.Context, ConnectionType.Ble);
+		var scan = new ScanEvents ();
+		JP.CO.Asterisk.Asreader.Communicationmanager.CommunicationManager.Instance!.SetBLEScanCallback (scan);
+		JP.CO.Asterisk.Asreader.Communicationmanager.CommunicationManager.Instance.StartScanBLEDevices ();
+		manager.Open (scan.Found.Single ().device!);
+		Assert.True (manager.IsConnected);
+		Reader.Instance.TakeAway ();
+		Reader.Instance.PutBack ();
+		Assert.False (manager.IsOpen);
+		Assert.Equal (new [] { true, false }, events.Connects);
+	}
+
+	[Fact]
 	public void ReaderInfoAndBattery ()
 	{
 		manager.Open ();
