@@ -39,7 +39,7 @@ namespace Device
 		// The barcode engine: what is presented to it, whether it is scanning, and its parameters,
 		// each keyed on the bytes that name it in a request (a symbology's enable parameter, or an
 		// SSICommandModel.SSICommand, or one of the engine's own below).
-		public const sbyte DecodeModeParameter = unchecked ((sbyte) 0x8A), SystemBeepParameter = unchecked ((sbyte) 0x8C);
+		const sbyte DecodeModeParameter = unchecked ((sbyte) 0x8A), SystemBeepParameter = unchecked ((sbyte) 0x8C);
 		readonly List<(Symbology symbology, sbyte [] data)> presented = new ();
 		readonly Dictionary<string, sbyte> parameters = new ();
 		bool scanning;
@@ -48,7 +48,7 @@ namespace Device
 		public string Suffix1 { get; } = "\r";
 		public string Suffix2 { get; } = "\n";
 
-		public Reader () => FactoryDefault ();
+		Reader () => FactoryDefault ();
 
 		void FactoryDefault ()
 		{
