@@ -1,6 +1,5 @@
 // Stand-in for the reader's Java SDK (see README): package
 // jp.co.asterisk.asreader.communicationmanager and its connections, written from the binding's calls.
-using System.Linq;
 using android.bluetooth;
 using android.content;
 using Device;
@@ -87,14 +86,14 @@ namespace jp.co.asterisk.asreader.communicationmanager
 
 		bool send (sbyte [] data)
 		{
-			SDKLog.write (LogLevel.Debug, "send " + string.Join (" ", data.Select (b => ((byte) b).ToString ("X2"))));
+			SDKLog.write (LogLevel.Debug, "send " + PacketModel.hex (data));
 			return connectionType == ConnectionType.USB ? USBManager.getInstance ().sendData (data) : BLEManager.getInstance ().sendData (data);
 		}
 
 		// The barcode engine's packets go to the barcode callback, the rest to the device callback.
 		public void onReceivedData (sbyte [] data)
 		{
-			SDKLog.write (LogLevel.Debug, "received " + string.Join (" ", data.Select (b => ((byte) b).ToString ("X2"))));
+			SDKLog.write (LogLevel.Debug, "received " + PacketModel.hex (data));
 			var packet = PacketParser.getInstance ().parse (data);
 			if (packet == null)
 				return;

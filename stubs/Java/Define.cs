@@ -304,7 +304,6 @@ namespace jp.co.asterisk.asreader.barcodemanager.define
 
 			public static SystemBeep? getSystemBeepValue (BarcodeConst.SystemBeepSoundType type) => values<SystemBeep> ().FirstOrDefault (c => c.type == type);
 
-			internal BarcodeConst.SystemBeepSoundType getType () => type;
 		}
 
 		public sealed class TransmissionFormat : Enum

@@ -116,7 +116,9 @@ namespace jp.co.asterisk.asreader.communicationmanager.packet
 
 		public sbyte [] toByteArrayNotCRC () => new [] { mPreamble, mType, mCommand }.Concat (mLength).Concat (mPayload).Append (mEndMark).ToArray ();
 
-		public string getPacketString () => string.Join (" ", toByteArray ().Select (b => ((byte) b).ToString ("X2")));
+		public string getPacketString () => hex (toByteArray ());
+
+		internal static string hex (sbyte [] bytes) => string.Join (" ", bytes.Select (b => ((byte) b).ToString ("X2")));
 
 		public int getLength () => ((byte) mLength [0] << 8) | (byte) mLength [1];
 

@@ -46,7 +46,6 @@ public struct JValue
 
 	public JValue (bool value) { this.value = new JniArgumentValue (value); }
 	public JValue (int value) { this.value = new JniArgumentValue (value); }
-	public JValue (sbyte value) { this.value = new JniArgumentValue (value); }
 	public JValue (IntPtr value) { this.value = new JniArgumentValue (value); }
 	public JValue (IJavaObject? value) { this.value = new JniArgumentValue (value?.Handle ?? IntPtr.Zero); }
 }

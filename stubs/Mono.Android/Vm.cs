@@ -203,7 +203,7 @@ static class Vm
 
 	static Type Combine (Type [] ifaces)
 	{
-		var asm = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JavaPeers" + Interlocked.Increment (ref last)), AssemblyBuilderAccess.Run);
+		var asm = AssemblyBuilder.DefineDynamicAssembly (new AssemblyName ("JavaPeers"), AssemblyBuilderAccess.Run);
 		var tb = asm.DefineDynamicModule ("JavaPeers").DefineType ("Peer", TypeAttributes.Public | TypeAttributes.Interface | TypeAttributes.Abstract);
 		foreach (var i in ifaces)
 			tb.AddInterfaceImplementation (i);
