@@ -139,7 +139,7 @@ namespace Device
 			return true;
 		}
 
-		internal void Disconnect () => toHost = null;
+		internal void Disconnect () => (toHost, lost) = (null, null);
 
 		internal void Receive (sbyte [] bytes)
 		{

@@ -86,6 +86,13 @@ public class DeviceManagerTests : IDisposable
 		Reader.Instance.PutBack ();
 		Assert.False (manager.IsOpen);
 		Assert.Equal (new [] { true, false }, events.Connects);
+
+		// A link the host has closed is not lost again when the reader is taken away.
+		manager.Open (scan.Found.Single ().device!);
+		manager.Close ();
+		Reader.Instance.TakeAway ();
+		Reader.Instance.PutBack ();
+		Assert.Equal (new [] { true, false, true, false }, events.Connects);
 	}
 
 	[Fact]
