@@ -1,5 +1,6 @@
 // Stand-in for the reader's Java SDK (see README): package jp.co.asterisk.asreader.barcodemanager,
 // written from the binding's calls.
+using System.IO;
 using System.Linq;
 using System.Text;
 using android.content;
@@ -270,9 +271,12 @@ namespace jp.co.asterisk.asreader.barcodemanager
 		}
 
 		// The text of the bytes in the named character set; null for a name that is no charset.
+		// As in Java, UTF-16 and UTF-32 are big-endian unless a byte order mark says otherwise.
 		public string? encodeByteData (sbyte [] data, string charsetName)
 		{
 			try {
+				if (charsetName?.ToUpperInvariant () is "UTF-16" or "UTF-32")
+					return new StreamReader (new MemoryStream ((byte []) (System.Array) data), Encoding.GetEncoding (charsetName + "BE"), true).ReadToEnd ();
 				return Encoding.GetEncoding (charsetName).GetString ((byte []) (System.Array) data);
 			} catch (System.ArgumentException) {
 				return null;

@@ -128,5 +128,10 @@ public class StringEncoderTests
 	public void EncodeModeOfAQrEncodeMode ()
 	{
 		Assert.Same (StringEncoder.StringEncodeType.EucKr, StringEncoder.StringEncodeType.GetEncodeMode (BarcodeConst.QREncodeMode.EucKr));
+
+		// As Java reads it: UTF-16 is big-endian unless a byte order mark says otherwise.
+		var utf16 = StringEncoder.Instance!.GetEncodeTypeString (StringEncoder.StringEncodeType.GetEncodeMode (BarcodeConst.QREncodeMode.Utf16)!);
+		Assert.Equal ("QRデータ", StringEncoder.Instance.EncodeByteData (System.Text.Encoding.BigEndianUnicode.GetBytes ("QRデータ"), utf16));
+		Assert.Equal ("QRデータ", StringEncoder.Instance.EncodeByteData (System.Text.Encoding.Unicode.GetPreamble ().Concat (System.Text.Encoding.Unicode.GetBytes ("QRデータ")).ToArray (), utf16));
 	}
 }
