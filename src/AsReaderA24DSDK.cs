@@ -78,9 +78,7 @@ namespace AsReaderA24DSDK {
 
 		public static String DLLVersion()
 		{
-			String DLLVer = "1.0.0"; //DLLVersion
-		
-			return DLLVer;
+			return "1.0.0";
 		}
 
 	}
